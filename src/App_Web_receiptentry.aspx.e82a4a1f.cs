@@ -1,3 +1,85 @@
+public partial class IP_ReceiptEntry {
+    
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+    
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+    
+    protected global::System.Web.UI.UpdatePanel UpdatePanelSearch;
+    
+    protected global::System.Web.UI.WebControls.Label lblMsg;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdncardno;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdncardname;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdnexpiry;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdnreceipt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputHidden hdnExpdtflag;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText CashRcptTxt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Chkamnt1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Chk1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Chkdate1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Acno1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText BN1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText cardAmnt1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Card1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText ExpDate1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText CN1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Auc1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Rcpt1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlSelect SelectSwipMachine;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlSelect SwBank;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlSelect SelectBankPayment;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlSelect Select2BankPayment;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText TrnsAmnt1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Ref1Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText TransDateTxt1;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText CashRcptTxt2;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText ChkAmnt2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Chk2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Chkdate2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Acno2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText BN2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText cardAmnt2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Card2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText ExpDate2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText CN2Txt;
+    
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Auc2Txt;
+    
+    protected global::System.Web.UI.WebControls.Button SaveBtnsvr;
+}
 namespace ASP {
     using System.Web;
     using System.Web.Caching;
@@ -597,6 +679,146 @@ namespace ASP {
             // script enables it.
             @__ctrl.Disabled = true;
             return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ip_receiptentry_aspx() {
+            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/IP/ReceiptEntry.aspx";
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ID = "ScriptManager1";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Label __BuildControllblMsg() {
+            System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblMsg = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblMsg";
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control53(System.Web.UI.Control @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControllblMsg());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button __BuildControlSaveBtnsvr() {
+            System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.SaveBtnsvr = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SaveBtnsvr";
+            @__ctrl.Text = "Save";
+            @__ctrl.OnClientClick = "SetCardFields();";
+            @__ctrl.Click += new System.EventHandler(this.SaveBtnsvr_Click);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlScriptManager1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <h2>Receipt Entry</h2>\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlUpdatePanelSearch());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlhdncardno());
+            @__parser.AddParsedSubObject(this.__BuildControlhdncardname());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnexpiry());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnreceipt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <table class=\"receipt\">\r\n        <tr>\r\n            <th>Cash</th>\r\n            <td><label for=\"CashRcptTxt\">Cash Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCashRcptTxt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Cheque 1</th>\r\n            <td><label for=\"Chkamnt1Txt\">Cheque Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChkamnt1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Chk1Txt\">Cheque No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChk1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Chkdate1Txt\">Cheque Date</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChkdate1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Acno1Txt\">Account No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlAcno1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"BN1Txt\">Bank Name</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlBN1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Card 1</th>\r\n            <td><label for=\"cardAmnt1Txt\">Card Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlcardAmnt1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Card1Txt\">Card No. (last 4)</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCard1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"ExpDate1Txt\">Expiry Date</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlExpDate1Txt());
+            @__parser.AddParsedSubObject(this.__BuildControlhdnExpdtflag());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"CN1Txt\">Card Holder</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCN1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Auc1Txt\">Auth. Code</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlAuc1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Rcpt1Txt\">Approval Code</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlRcpt1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"SelectSwipMachine\">Swipe Machine</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlSelectSwipMachine());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"SwBank\">Machine Bank</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlSwBank());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Transfer</th>\r\n            <td><label for=\"TrnsAmnt1Txt\">Transfer Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlTrnsAmnt1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"SelectBankPayment\">Deposit Bank</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlSelectBankPayment());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Ref1Txt\">Reference No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlRef1Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"TransDateTxt1\">Transfer Date</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlTransDateTxt1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Cash 2</th>\r\n            <td><label for=\"CashRcptTxt2\">Cash Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCashRcptTxt2());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Cheque 2</th>\r\n            <td><label for=\"ChkAmnt2Txt\">Cheque Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChkAmnt2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Select2BankPayment\">Deposit Bank</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlSelect2BankPayment());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Chk2Txt\">Cheque No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChk2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Chkdate2Txt\">Cheque Date</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlChkdate2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Acno2Txt\">Account No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlAcno2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"BN2Txt\">Bank Name</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlBN2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n        <tr>\r\n            <th>Card 2</th>\r\n            <td><label for=\"cardAmnt2Txt\">Card Amount</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlcardAmnt2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Card2Txt\">Card No.</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCard2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"ExpDate2Txt\">Expiry Date</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlExpDate2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"CN2Txt\">Card Holder</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlCN2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n            <td><label for=\"Auc2Txt\">Auth. Code</label><br />"));
+            @__parser.AddParsedSubObject(this.__BuildControlAuc2Txt());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n        </tr>\r\n    </table>\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlSaveBtnsvr());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(ip_receiptentry_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Receipt Entry</title>\r\n    <script type=\"text/javascript\" src=\"ReceiptEntry.js\"></script>\r\n</head>\r\n<body>\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
     }
 }
